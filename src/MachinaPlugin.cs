@@ -1,4 +1,5 @@
 using BepInEx;
+using BepInEx.Logging;
 using HarmonyLib;
 using OtherLoader;
 using System.IO;
@@ -11,6 +12,8 @@ namespace SymeVex.Machina
     [BepInPlugin("SymeVex.Machina", "Machina", "1.0.0")]
     public partial class MachinaPlugin : BaseUnityPlugin
     {
+        internal new static ManualLogSource Logger;
+
         /// <summary>
         /// Folder holding this plugin's DLL; the loader reads the bundle files from this folder, so
         /// they must ship beside the assembly.
@@ -26,7 +29,7 @@ namespace SymeVex.Machina
         private void LoadAssets()
         {
             // Applies every Harmony patch class in this assembly under the plugin's own id.
-            Harmony.CreateAndPatchAll(Assembly.GetExecutingAssembly(), "SymeVex.Machina");
+            new Harmony("SymeVex.Machina").PatchAll(Assembly.GetExecutingAssembly());
             OtherLoader.OtherLoader.RegisterDirectLoad(BasePath, "SymeVex.Machina", "", "", "machina", "");
         }
     }
